@@ -1,5 +1,6 @@
 using Menu.Remix.MixedUI;
 using UnityEngine;
+using thelost;
 
 namespace rwmoddevtest
 {

@@ -1,5 +1,6 @@
 using BepInEx;
 using Menu.Remix.MixedUI;
+using rwmoddevtest;
 using System.Security.Permissions;
 using UnityEngine;
 
@@ -9,6 +10,18 @@ using UnityEngine;
 #pragma warning restore CS0618
 
 namespace thelost;
+[BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
+public class Plugin : BaseUnityPlugin
+{
+	public void OnEnable()
+	{
+		On.RainWorld.OnModsInit += (orig, self) =>
+		{
+			orig(self);
+			MachineConnector.SetRegisteredOI(PluginInfo.PLUGIN_GUID, new OptionsMenu(this));
+		};
+	}
+}
 class babyscavs
 {
 	public babyscavs() {}
