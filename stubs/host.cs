@@ -1,7 +1,6 @@
 // A plain stand-in for the host (the game, BepInEx and Unity): only what the mod calls and the host reads back.
 using System;
 using System.Collections.Generic;
-using Menu.Remix.MixedUI;
 using UnityEngine;
 
 public class RainWorld
