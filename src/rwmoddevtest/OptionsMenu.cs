@@ -31,7 +31,7 @@ namespace rwmoddevtest
     public override void Initialize()
     {
       OpTab opTab = new OpTab(this, "Options");
-      // Only one tab exists, so every element below goes on opOtab.
+      // Only one tab exists, so every element below goes on opTab.
       this.Tabs = new OpTab[1]
       {
         opTab
